@@ -9,6 +9,7 @@ using System.IO.Ports;
 using AxWMPLib;
 using System.Management;
 using Microsoft.Win32;
+using SharedLib;
 
 namespace DaoJiShi
 {
@@ -18,7 +19,7 @@ namespace DaoJiShi
 
         private Computer gComputer;
         private string gsMACAddress;
-        private Boolean gbRegistered = false;
+        internal static Boolean gbRegistered = false;
         private int gnListViewNo;
 
         ConfigFile cf = ConfigFile.Instanse;
@@ -245,6 +246,12 @@ namespace DaoJiShi
                     this.BackgroundImageLayout = ImageLayout.Stretch;
                     SetButtonTransparent();
                 }
+            }
+
+            //进入下一环节模式
+            if (cf["ShouDong"] == "0")
+            {
+                radioButtonZiDong.Checked = true;
             }
         }
 

@@ -79,10 +79,10 @@ namespace SharedLib
         private static extern uint GetPrivateProfileInt(string section, string key, uint nDefault, string filePath);
 
         [DllImport("kernel32")]
-        private static extern uint GetPrivateProfileSection(string section, char[] retVal, uint nSize, string filePath);
+        private static extern uint GetPrivateProfileSection(string section, [Out] char[] retVal, uint nSize, string filePath);
 
         [DllImport("kernel32")]
-        private static extern uint GetPrivateProfileSectionNames(char[] retVal, uint nSize, string lpFileName);
+        private static extern uint GetPrivateProfileSectionNames([Out] char[] retVal, uint nSize, string lpFileName);
 
         /// <summary>
         /// Reads and writes keys in the "sys" section.
