@@ -796,7 +796,7 @@ namespace DaoJiShi
         {
             // Maximizing by any means switches to borderless full screen and keeps MenuFullScreen
             // checked.
-            if (WindowState == FormWindowState.Maximized)
+            if (WindowState == FormWindowState.Maximized && IsHandleCreated)
             {
                 MenuFullScreen.Checked = true;
                 SetVisibleCore(false);

@@ -37,20 +37,18 @@ namespace DaoJiShi.Tests
         {
             Ui.Config("HuanJie=开场@@0小时1分钟0秒@@60@@否@@$$演讲@@0小时5分钟0秒@@300@@否@@$$");
             string status = null;
-            string[][] rows = null;
+            string[] rows = null;
             Start(form =>
             {
                 status = Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text;
-                rows = Ui.Get<ListView>(form, "listViewHuanJie").Items.Cast<ListViewItem>()
-                    .Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text).ToArray()).ToArray();
+                rows = Ui.Rows(form);
             });
             int first = UseTime();
             Start(form => { });
 
             Assert.Equal("欢迎使用海鸥多环节倒计时！", status);
-            Assert.Equal(new[] { "1", "开场", "0小时1分钟0秒", "60", "否", "" }, rows[0]);
             // Unregistered, a stored stage over 120 s is shown capped.
-            Assert.Equal(new[] { "2", "演讲", "0小时2分钟0秒", "120", "否", "" }, rows[1]);
+            Assert.Equal(new[] { "1 开场 0小时1分钟0秒 60 否 ", "2 演讲 0小时2分钟0秒 120 否 " }, rows);
             Assert.Equal(first + 1, UseTime());
         }
     }

@@ -23,6 +23,9 @@ namespace DaoJiShi.Tests
 
         public static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory;
 
+        /// <summary>The modal windows answered already, at any depth.</summary>
+        static readonly HashSet<Form> seen = new HashSet<Form>();
+
         /// <summary>Runs body on a fresh STA thread, as the program's own UI thread, and rethrows what fails there.</summary>
         public static void Run(Action body)
         {
@@ -31,6 +34,12 @@ namespace DaoJiShi.Tests
             {
                 try { body(); }
                 catch (Exception e) { error = e; }
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    form.Close();
+                // Mono does not dispose a message box; finalized after its owner, it would crash the run.
+                foreach (Form form in seen)
+                    form.Dispose();
+                seen.Clear();
             });
             thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
@@ -100,7 +109,6 @@ namespace DaoJiShi.Tests
         public static List<string> Modal(Action act, Action<object> answer = null, DialogResult reply = DialogResult.OK)
         {
             var texts = new List<string>();
-            var seen = new HashSet<Form>();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -113,8 +121,9 @@ namespace DaoJiShi.Tests
                         continue;
                     }
                     FieldInfo owner = f.GetType().GetField("owner", Any);
+                    // A busy timer does not tick again, so what answer opens gets a timer of its own.
                     if (answer != null)
-                        answer(owner != null ? owner.GetValue(f) : f);
+                        texts.AddRange(Modal(() => answer(owner != null ? owner.GetValue(f) : f), null, reply));
                     if (f.Visible)
                         f.DialogResult = DialogResult.OK;
                 }
@@ -132,12 +141,21 @@ namespace DaoJiShi.Tests
             Get<Button>(dialog, "openSaveButton").PerformClick();
         }
 
-        /// <summary>Form1 shown as the program shows it: Load has run.</summary>
-        public static Form1 StartForm1()
+        /// <summary>A window of the program shown on a UI thread of its own (its Load has run), then closed.</summary>
+        public static void With<T>(Action<T> look) where T : Form, new()
         {
-            var form = new Form1();
-            form.Show();
-            return form;
+            Run(() =>
+            {
+                var form = new T();
+                form.Show();
+                look(form);
+            });
+        }
+
+        public static string[] Rows(Form1 form)
+        {
+            return Get<ListView>(form, "listViewHuanJie").Items.Cast<ListViewItem>()
+                .Select(i => string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))).ToArray();
         }
 
         /// <summary>What the stand-in player prints while act runs.</summary>
