@@ -795,7 +795,8 @@ namespace DaoJiShi
         private void Form2_Resize(object sender, EventArgs e)
         {
             // Maximizing by any means switches to borderless full screen and keeps MenuFullScreen
-            // checked.
+            // checked. A resize before the window exists (Mono scales the form inside
+            // InitializeComponent) would show it, and load it, too early.
             if (WindowState == FormWindowState.Maximized && IsHandleCreated)
             {
                 MenuFullScreen.Checked = true;

@@ -9,11 +9,16 @@ namespace DaoJiShi.Tests
 {
     public class Form1Tests
     {
-        static void Length(Form1 f, int hours, int mins, int secs)
+        /// <summary>Fills in a stage and presses 增加; the music box is ticked when music is given.</summary>
+        static void Add(Form1 f, string name, int secs, string music = "")
         {
-            Ui.Get<NumericUpDown>(f, "numericUpDownHours").Value = hours;
-            Ui.Get<NumericUpDown>(f, "numericUpDownMins").Value = mins;
-            Ui.Get<NumericUpDown>(f, "numericUpDownSecs").Value = secs;
+            Ui.Get<TextBox>(f, "tbMingCheng").Text = name;
+            Ui.Get<NumericUpDown>(f, "numericUpDownHours").Value = secs / 3600;
+            Ui.Get<NumericUpDown>(f, "numericUpDownMins").Value = secs / 60 % 60;
+            Ui.Get<NumericUpDown>(f, "numericUpDownSecs").Value = secs % 60;
+            Ui.Get<TextBox>(f, "tbMusic").Text = music;
+            Ui.Get<CheckBox>(f, "checkBoxPlayMusic").Checked = music != "";
+            Ui.Call(f, "btnAdd_Click");
         }
 
         static string File(string name)
@@ -29,14 +34,8 @@ namespace DaoJiShi.Tests
             Ui.Config();
             Ui.With<Form1>(f =>
             {
-                Ui.Get<TextBox>(f, "tbMingCheng").Text = "开场";
-                Length(f, 0, 1, 30);
-                Ui.Get<TextBox>(f, "tbMusic").Text = "/music/end.mp3";
-                Ui.Get<CheckBox>(f, "checkBoxPlayMusic").Checked = true;
-                Ui.Call(f, "btnAdd_Click");
-                Ui.Get<TextBox>(f, "tbMingCheng").Text = "讨论";
-                Ui.Get<CheckBox>(f, "checkBoxPlayMusic").Checked = false;
-                Ui.Call(f, "btnAdd_Click");
+                Add(f, "开场", 90, "/music/end.mp3");
+                Add(f, "讨论", 90);
 
                 Assert.Equal(new[] { "1 开场 0小时1分钟30秒 90 是 /music/end.mp3", "2 讨论 0小时1分钟30秒 90 否 " }, Ui.Rows(f));
             });
@@ -48,15 +47,10 @@ namespace DaoJiShi.Tests
             Ui.Config();
             Ui.With<Form1>(f =>
             {
-                Length(f, 0, 0, 0);
-                Assert.Equal(new[] { "设置的倒计时时长有误，请重新设置！" }, Ui.Modal(() => Ui.Call(f, "btnAdd_Click")));
+                Assert.Equal(new[] { "设置的倒计时时长有误，请重新设置！" }, Ui.Modal(() => Add(f, "A", 0)));
                 Assert.Empty(Ui.Rows(f));
-
-                Ui.Get<TextBox>(f, "tbMingCheng").Text = "";
-                Length(f, 0, 2, 1);
-                Assert.Equal(new[] { "该软件还没有注册！最多只可以设置2分钟！" }, Ui.Modal(() => Ui.Call(f, "btnAdd_Click")));
-                Length(f, 0, 2, 0);
-                Assert.Empty(Ui.Modal(() => Ui.Call(f, "btnAdd_Click")));
+                Assert.Equal(new[] { "该软件还没有注册！最多只可以设置2分钟！" }, Ui.Modal(() => Add(f, "", 121)));
+                Assert.Empty(Ui.Modal(() => Add(f, "", 120)));
 
                 Assert.Equal(new[] { "1 <空> 0小时2分钟0秒 120 否 ", "2 <空> 0小时2分钟0秒 120 否 " }, Ui.Rows(f));
             });
@@ -171,17 +165,14 @@ namespace DaoJiShi.Tests
             Ui.Config();
             Ui.With<Form1>(f =>
             {
-                Ui.Get<TextBox>(f, "tbMingCheng").Text = "开场";
-                Length(f, 0, 1, 30);
-                Ui.Get<TextBox>(f, "tbMusic").Text = "/music/end.mp3";
-                Ui.Get<CheckBox>(f, "checkBoxPlayMusic").Checked = true;
-                Ui.Call(f, "btnAdd_Click");
-                Ui.Get<TextBox>(f, "tbMingCheng").Text = "";
-                Ui.Get<CheckBox>(f, "checkBoxPlayMusic").Checked = false;
-                Ui.Call(f, "btnAdd_Click");
+                Add(f, "开场", 90, "/music/end.mp3");
+                Add(f, "", 90);
+                Ui.Call(f, "btn_Click");
+                Assert.Equal("0", Ui.Setting("PlayMusicTiXing"));
+                Application.OpenForms.OfType<Form2>().Single().Close();
+
                 Ui.Get<CheckBox>(f, "checkBoxPlayMusicTiXing").Checked = true;
                 Ui.Get<NumericUpDown>(f, "nudPlayMusicTiXing").Value = 10;
-
                 Assert.Equal(new[] { "请选择倒计时结束前需要播放的提醒音乐！" }, Ui.Modal(() => Ui.Call(f, "btn_Click")));
                 Assert.Empty(Application.OpenForms.OfType<Form2>());
 
@@ -197,11 +188,11 @@ namespace DaoJiShi.Tests
                     .Select(s => Ui.Get<string>(s, "sMingCheng") + " " + Ui.Get<int>(s, "nTotalSecs") + " " + Ui.Get<string>(s, "sIsPlayMusic") + " " + Ui.Get<string>(s, "sHuanJieMusic"));
                 Assert.Equal(new[] { "开场 90 是 /music/end.mp3", "<空> 90 否 " }, stages);
                 Assert.Equal("开场", Ui.Get<Label>(countdown, "lblTitle").Text);
-                countdown.Close();
-
-                Ui.Get<CheckBox>(f, "checkBoxPlayMusicTiXing").Checked = false;
-                Ui.Call(f, "btn_Click");
-                Assert.Equal("0", Ui.Setting("PlayMusicTiXing"));
+            });
+            Ui.With<Form1>(f =>
+            {
+                Assert.True(Ui.Get<CheckBox>(f, "checkBoxPlayMusicTiXing").Checked);
+                Assert.Equal(10, Ui.Get<NumericUpDown>(f, "nudPlayMusicTiXing").Value);
             });
         }
 
@@ -211,9 +202,7 @@ namespace DaoJiShi.Tests
             Ui.Config("HuanJie=A@@-@@10@@否@@$$");
             Ui.With<Form1>(f =>
             {
-                Ui.Get<TextBox>(f, "tbMingCheng").Text = "B";
-                Length(f, 0, 0, 5);
-                Ui.Call(f, "btnAdd_Click");
+                Add(f, "B", 5);
                 f.Close();
                 Assert.Equal("A@@-@@10@@否@@$$B@@0小时0分钟5秒@@5@@否@@$$", Ui.Setting("HuanJie"));
             });

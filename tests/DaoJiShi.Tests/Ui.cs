@@ -70,16 +70,8 @@ namespace DaoJiShi.Tests
                 FieldInfo field = type.GetField(name, Any);
                 if (field != null)
                     return (T)field.GetValue(target is Type ? null : target);
-                PropertyInfo property = type.GetProperty(name, Any);
-                if (property != null)
-                    return (T)property.GetValue(target is Type ? null : target);
             }
             throw new MissingMemberException(name);
-        }
-
-        public static void Set(object target, string name, object value)
-        {
-            target.GetType().GetField(name, Any).SetValue(target, value);
         }
 
         /// <summary>Calls a handler of the form's own, as its designer wires it.</summary>
