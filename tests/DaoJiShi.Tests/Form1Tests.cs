@@ -127,7 +127,9 @@ namespace DaoJiShi.Tests
         [Fact]
         public void BackgroundColourAndPictureAreChosenResetAndShownAfterARestart()
         {
-            string picture = Path.Combine(Ui.Folder, "background.png");
+            // No image extension: Mono's file dialog would start making thumbnails of it, and its
+            // thumbnail thread deadlocks against an Open pressed before it is done.
+            string picture = Path.Combine(Ui.Folder, "background.picture");
             using (var image = new Bitmap(4, 4))
                 image.Save(picture, ImageFormat.Png);
             Ui.Config();

@@ -37,7 +37,7 @@ namespace DaoJiShi.Tests
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     form.Close();
                 // Mono does not dispose a message box; finalized after its owner, it would crash the run.
-                foreach (Form form in seen)
+                foreach (Form form in seen.ToList())
                     form.Dispose();
                 seen.Clear();
             });
