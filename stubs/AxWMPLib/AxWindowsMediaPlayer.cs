@@ -57,10 +57,7 @@ namespace AxWMPLib
 
         public IWMPPlaylist newPlaylist(string name, string url)
         {
-            IWMPPlaylist list = new IWMPPlaylist();
-            if (!string.IsNullOrEmpty(url))
-                list.appendItem(newMedia(url));
-            return list;
+            return new IWMPPlaylist();
         }
 
         public IWMPMedia newMedia(string url)

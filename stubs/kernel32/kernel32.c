@@ -158,7 +158,7 @@ long GetPrivateProfileString(const char *section, const char *key, const char *d
         key_value(&line, &k, &k_length, &v, &v_length);
         copied = copy_cut(buffer, (unsigned int)size, v, v_length);
     } else {
-        copied = copy_cut(buffer, (unsigned int)size, def ? def : "", def ? strlen(def) : 0);
+        copied = copy_cut(buffer, (unsigned int)size, def, strlen(def));
     }
     free(data);
     return copied;
@@ -201,8 +201,6 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
         free(data);
         return 0;
     }
-    if (!value)
-        value = "";
     if (find_key(data, section, key, &line, &section_found, &section_end)) {
         fwrite(data, 1, line.start - data, f);
         fprintf(f, "%s=%s", key, value);
