@@ -103,7 +103,11 @@ namespace DaoJiShi
 
                     if (items1.Count() == 5)
                     {
-                        nShiChang = Convert.ToInt32(items1[2]);
+                        if (!int.TryParse(items1[2], out nShiChang))
+                        {
+                            MessageBox.Show("环节“" + items1[0] + "”的时长有误，已跳过该环节！", "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            continue;
+                        }
                         if (!gbRegistered)
                         {
                             if (nShiChang > 120)
@@ -492,7 +496,7 @@ namespace DaoJiShi
             colorDialog.AllowFullOpen = true;
             colorDialog.FullOpen = true;
             colorDialog.ShowHelp = true;
-            colorDialog.Color = lblSetColor.ForeColor;
+            colorDialog.Color = lblSetColor.BackColor;
             if (colorDialog.ShowDialog() != DialogResult.Cancel)
             {
                 lblSetColor.BackColor = colorDialog.Color;
@@ -555,6 +559,8 @@ namespace DaoJiShi
                 {
                     pictureBoxBJ.ImageLocation = path;
                     pictureBoxBJ.SizeMode = PictureBoxSizeMode.StretchImage;
+                    if (this.BackgroundImage != null)
+                        this.BackgroundImage.Dispose();
                     this.BackgroundImage = Image.FromFile(path);
                     this.BackgroundImageLayout = ImageLayout.Stretch;
                     rbBackgroundPicture.Checked = true;
@@ -571,6 +577,8 @@ namespace DaoJiShi
         private void btnResetBJ_Click(object sender, EventArgs e)
         {
             pictureBoxBJ.ImageLocation = null;
+            if (this.BackgroundImage != null)
+                this.BackgroundImage.Dispose();
             this.BackgroundImage = null;
             rbBackgroundPicture.Checked = true;
             cf["Background"] = "Picture";

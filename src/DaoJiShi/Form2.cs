@@ -189,8 +189,8 @@ namespace DaoJiShi
                 // Stages are separated by "$$" and fields by "@@". Exactly five fields are needed:
                 // [0] name, [2] seconds, [3] play flag, [4] sound. Field [1] is not read. Example:
                 // "A@@-@@300@@是@@a.mp3$$B@@-@@60@@@@" gives stages of 300 and 60 seconds. A
-                // missing key reads as "" and yields no stages. A non-numeric length throws: the
-                // stages already added stay, and the later ones are dropped.
+                // missing key reads as "" and yields no stages. A stage with a non-numeric length
+                // is skipped with a message, and the later ones stay.
                 string[] sHuanJie1 = sHuanJie.Trim().Split(new string[] { "$$" }, StringSplitOptions.None);
                 if (sHuanJie1.Count() > 0)
                 {
@@ -201,7 +201,11 @@ namespace DaoJiShi
                         {
                             structHuanJie s1;
                             s1.sMingCheng = s[0];
-                            s1.nTotalSecs = Convert.ToInt32(s[2]);
+                            if (!int.TryParse(s[2], out s1.nTotalSecs))
+                            {
+                                MessageBox.Show("环节“" + s[0] + "”的时长有误，已跳过该环节！", "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                continue;
+                            }
                             s1.sIsPlayMusic = s[3];
                             s1.sHuanJieMusic = s[4];
                             gListHuanJie.Add(s1);
@@ -636,6 +640,7 @@ namespace DaoJiShi
             // Replaces only the running count. Stage lengths are unchanged, so reset or advancing
             // reloads them. The timer is left off.
             gnTotalSecs = dlgTime.TotalSecs;
+            dlgTime.Dispose();
             gnTotalSecsBak = gnTotalSecs;
             timer1.Enabled = false;
             ShowTime();

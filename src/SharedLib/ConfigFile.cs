@@ -70,7 +70,7 @@ namespace SharedLib
         }
 
         [DllImport("kernel32")]//返回0表示失败，非0为成功
-        private static extern long WritePrivateProfileString(string section, string key, string val, string filePath);
+        private static extern int WritePrivateProfileString(string section, string key, string val, string filePath);
 
         [DllImport("kernel32")]//返回取得字符串缓冲区的长度
         private static extern long GetPrivateProfileString(string section, string key, string def, StringBuilder retVal,int size, string filePath);

@@ -188,8 +188,8 @@ unsigned int GetPrivateProfileInt(const char *section, const char *key, unsigned
     return number;
 }
 
-long WritePrivateProfileString(const char *section, const char *key, const char *value,
-                               const char *path)
+int WritePrivateProfileString(const char *section, const char *key, const char *value,
+                              const char *path)
 {
     size_t length;
     char *data = read_file(path, &length);

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -141,7 +142,13 @@ namespace DaoJiShi.Tests
                 Ui.Call(f, "btnResetColor_Click");
                 Assert.Equal(Color.WhiteSmoke.ToArgb(), Ui.Get<Label>(f, "lblSetColor").BackColor.ToArgb());
                 Assert.Equal("WhiteSmoke", Ui.Setting("BackgroundColor"));
-                Ui.Modal(() => Ui.Call(f, "lblSetColor_Click"), d => ((ColorDialog)d).Color = Color.FromArgb(0x12, 0x34, 0x56));
+                Color start = Color.Empty;
+                Ui.Modal(() => Ui.Call(f, "lblSetColor_Click"), d =>
+                {
+                    start = ((ColorDialog)d).Color;
+                    ((ColorDialog)d).Color = Color.FromArgb(0x12, 0x34, 0x56);
+                });
+                Assert.Equal(Color.WhiteSmoke.ToArgb(), start.ToArgb());
 
                 Ui.Modal(() => Ui.Call(f, "pictureBoxBJ_Click"), d => Ui.ChooseFile(d, picture));
                 Assert.Equal("Picture", Ui.Setting("Background"));
@@ -153,10 +160,14 @@ namespace DaoJiShi.Tests
                 Assert.Equal(Color.FromArgb(0x12, 0x34, 0x56).ToArgb(), Ui.Get<Label>(f, "lblSetColor").BackColor.ToArgb());
                 Assert.True(Ui.Get<RadioButton>(f, "rbBackgroundPicture").Checked);
                 Assert.Equal(picture, Ui.Get<PictureBox>(f, "pictureBoxBJ").ImageLocation);
-                Assert.NotNull(f.BackgroundImage);
+                Image loaded = f.BackgroundImage;
+                Ui.Modal(() => Ui.Call(f, "pictureBoxBJ_Click"), d => Ui.ChooseFile(d, picture));
+                Assert.Throws<ArgumentException>(() => loaded.Width);
+                Image chosen = f.BackgroundImage;
 
                 Ui.Call(f, "btnResetBJ_Click");
                 Assert.Null(f.BackgroundImage);
+                Assert.Throws<ArgumentException>(() => chosen.Width);
                 Assert.Equal("", Ui.Setting("BackgroundImage"));
             });
         }
@@ -199,11 +210,13 @@ namespace DaoJiShi.Tests
         }
 
         [Fact]
-        public void ClosingSavesTheStages()
+        public void ClosingSavesTheStagesAndAStageWithABadLengthIsSkippedWithAMessage()
         {
-            Ui.Config("HuanJie=A@@-@@10@@否@@$$");
-            Ui.With<Form1>(f =>
+            Ui.Config("HuanJie=A@@-@@10@@否@@$$坏@@-@@十@@否@@$$");
+            Ui.Run(() =>
             {
+                var f = new Form1();
+                Assert.Equal(new[] { "环节“坏”的时长有误，已跳过该环节！" }, Ui.Modal(f.Show));
                 Add(f, "B", 5);
                 f.Close();
                 Assert.Equal("A@@-@@10@@否@@$$B@@0小时0分钟5秒@@5@@否@@$$", Ui.Setting("HuanJie"));

@@ -67,6 +67,19 @@ namespace DaoJiShi.Tests
         }
 
         [Fact]
+        public void OpenSkipsAStageWithABadLengthWithAMessageAndKeepsTheLaterStages()
+        {
+            Ui.Config("HuanJie=A@@-@@10@@否@@$$坏@@-@@十@@否@@$$C@@-@@5@@否@@$$");
+            Ui.Run(() =>
+            {
+                var f = new Form2();
+                Assert.Equal(new[] { "环节“坏”的时长有误，已跳过该环节！" }, Ui.Modal(f.Show));
+                var stages = Ui.Get<System.Collections.IList>(f, "gListHuanJie");
+                Assert.Equal(new[] { "A", "C" }, stages.Cast<object>().Select(s => Ui.Get<string>(s, "sMingCheng")));
+            });
+        }
+
+        [Fact]
         public void SpaceOrAClickStartsAndPausesAndTheCountDropsEachSecond()
         {
             Ui.Config("HuanJie=A@@-@@5@@否@@$$");
@@ -236,6 +249,7 @@ namespace DaoJiShi.Tests
                 Assert.Equal(new[] { "设置的倒计时时长有误，请重新设置！", "该软件还没有注册！最多只可以设置2分钟！" }, messages);
                 Assert.True(keptOpen);
                 Assert.Equal(120, dialog.TotalSecs);
+                Assert.True(dialog.IsDisposed);
                 Assert.Equal("02:00", Time(f));
                 Assert.False(Running(f));
             });
