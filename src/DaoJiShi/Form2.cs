@@ -156,11 +156,11 @@ namespace DaoJiShi
             }
 
             //读取时间的字体和颜色
-            string sTimeFonFt = cf["TimeFont"];
+            string sTimeFont = cf["TimeFont"];
             FontConverter fTimeFont = new FontConverter();
-            if (!string.IsNullOrEmpty(sTimeFonFt))
+            if (!string.IsNullOrEmpty(sTimeFont))
             {
-                Font font = (Font)fTimeFont.ConvertFromString(sTimeFonFt);
+                Font font = (Font)fTimeFont.ConvertFromString(sTimeFont);
                 lblTime.Font = font;
             }
             string sTimeColor = cf["TimeColor"];
