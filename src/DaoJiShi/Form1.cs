@@ -484,8 +484,8 @@ namespace DaoJiShi
                 cf["PlayMusicTiXing"] = "0";
             }
 
-            Form2 words = new Form2();
-            words.Show();
+            Form2 form2 = new Form2();
+            form2.Show();
         }
 
 
