@@ -500,7 +500,7 @@ namespace DaoJiShi
             if (colorDialog.ShowDialog() != DialogResult.Cancel)
             {
                 lblSetColor.BackColor = colorDialog.Color;
-                rbBackgroundColor_Click(sender, e); ;
+                rbBackgroundColor_Click(sender, e);
 
             }
         }
@@ -509,7 +509,7 @@ namespace DaoJiShi
         private void btnResetColor_Click(object sender, EventArgs e)
         {
             lblSetColor.BackColor = Color.WhiteSmoke;
-            rbBackgroundColor_Click(sender, e); ;
+            rbBackgroundColor_Click(sender, e);
         }
 
         //设置背景颜色
